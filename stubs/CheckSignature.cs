@@ -12,7 +12,6 @@ namespace Senparc.Weixin.MP
         public static bool Check(string signature, string timestamp, string nonce, string token)
         {
             string[] parts = { token, timestamp, nonce };
-            
             Array.Sort(parts, StringComparer.Ordinal);
             byte[] hash = SHA1.HashData(Encoding.UTF8.GetBytes(string.Concat(parts)));
             return Convert.ToHexStringLower(hash) == signature;
