@@ -13,9 +13,7 @@ namespace WeChatAPIC_DAL
             string[] result = new string[2];
             // Argument order is signature, timestamp, nonce, token; the parameters arrive in a
             // different order.
-            bool bl_CheckChkResult = CheckSignature.Check(signature, timestamp, nonce, WCIAttrHdl.WCIToken);
-
-            if (!bl_CheckChkResult)
+            if (!CheckSignature.Check(signature, timestamp, nonce, WCIAttrHdl.WCIToken))
             {
                 // Index 0 carries the status code: -1 on failure, 1 on success.
                 result[0] = "-1";
